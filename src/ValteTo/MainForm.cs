@@ -5,11 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;
 using System.IO;
-using Ralvanix.Common;
 using Ralvanix;
 
 

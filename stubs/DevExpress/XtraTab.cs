@@ -1,0 +1,22 @@
+// Stand-in for DevExpress.XtraTab: tab controls built on System.Windows.Forms.TabControl.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabControl : TabControl, ISupportInitialize
+    {
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set { SelectedTab = value; }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class XtraTabPage : TabPage
+    {
+    }
+}
