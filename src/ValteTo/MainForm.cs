@@ -76,8 +76,10 @@ namespace ValteTo
 
                 if (result == System.Windows.Forms.DialogResult.Yes)
                 {
-                    CurrentList.Save();
-                    CurrentSaveButton.Enabled = false;
+                    // A failed save keeps the changes pending and the form open.
+                    CurrentSaveButton.Enabled = !CurrentList.Save();
+                    if (CurrentSaveButton.Enabled)
+                        e.Cancel = true;
                 }
                 else
                 {
@@ -115,8 +117,36 @@ namespace ValteTo
 
                 if (result == System.Windows.Forms.DialogResult.Yes)
                 {
-                    SelectedList.Save();
-                    SelectedSaveButton.Enabled = false;
+                    // A failed save keeps the changes pending and answers Cancel, so the caller
+                    // stops.
+                    SelectedSaveButton.Enabled = !SelectedList.Save();
+                    if (SelectedSaveButton.Enabled)
+                        result = DialogResult.Cancel;
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Tests to see if the IDE list needs to be saved
+        /// </summary>
+        /// <returns>
+        /// Result of the messagebox (Yes, No, Cancel), or Cancel when the save fails
+        /// </returns>
+        private DialogResult TestCurrentSave()
+        {
+            DialogResult result = DialogResult.OK;
+
+            if (CurrentSaveButton.Enabled)
+            {
+                result = MessageBox.Show("Save IDE Databases?", "ZENREVEX IDE Settings Changed", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+
+                if (result == System.Windows.Forms.DialogResult.Yes)
+                {
+                    CurrentSaveButton.Enabled = !CurrentList.Save();
+                    if (CurrentSaveButton.Enabled)
+                        result = DialogResult.Cancel;
                 }
             }
 
@@ -149,7 +179,8 @@ namespace ValteTo
         {
 
             openFileDialog1.Filter = "INI Files|*.ini";
-            if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
+            // A new file is only picked once pending changes are saved or discarded.
+            if (TestCurrentSave() != DialogResult.Cancel && this.openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 PathEdit.Text = openFileDialog1.FileName;
                 LoadCurrentIDEDataSets();
@@ -165,8 +196,6 @@ namespace ValteTo
             {
                 try
                 {
-                    SelectedList.Clear();
-
                     // Button 0 is the Find glyph, which opens an existing .ds file. Button 1 is
                     // the Plus glyph, which creates a new one.
                     if (e.Button.Index == 0)
@@ -175,6 +204,8 @@ namespace ValteTo
                         openFileDialog1.FileName = "";
                         if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
                         {
+                            // The list is only cleared once another file is chosen.
+                            SelectedList.Clear();
                             SelectedDataSetEdit.Text = Path.GetFileName(openFileDialog1.FileName);
                             SelectedDataSetEdit.ToolTip = openFileDialog1.FileName;
                             SelectedDataSetChanged();
@@ -191,6 +222,7 @@ namespace ValteTo
                             // creates a blank file
                             FileStream f = File.Create(saveFileDialog1.FileName);
                             f.Close();
+                            SelectedList.Clear();
 
                             // sets the data on the form
                             SelectedDataSetEdit.Text = Path.GetFileName(saveFileDialog1.FileName);
@@ -220,12 +252,12 @@ namespace ValteTo
             if (!string.IsNullOrEmpty(PathEdit.Text))
             {
                 CurrentList = new INIReader(PathEdit.Text);
-                // If the read fails, the list box keeps its old data source.
-                if (CurrentList.ReadData())
-                {
-                    CurrentDataSetListEdit.DataSource = CurrentList.DataSets;
-                    CurrentDataSetListEdit.DisplayMember = "Name";
-                }
+                // A failed read leaves an empty list, which is bound all the same, so the box
+                // always shows CurrentList. The new list has no pending changes.
+                CurrentList.ReadData();
+                CurrentDataSetListEdit.DataSource = CurrentList.DataSets;
+                CurrentDataSetListEdit.DisplayMember = "Name";
+                CurrentSaveButton.Enabled = false;
             }
         }
 
@@ -235,18 +267,18 @@ namespace ValteTo
         private void SelectedDataSetChanged()
         {
             SelectedList = new INIReader(SelectedDataSetEdit.ToolTip);
-            if (SelectedList.ReadData())
-            {
-                SelectedDataSetListEdit.DataSource = SelectedList.DataSets;
-                SelectedDataSetListEdit.DisplayMember = "Name";
-            }
-            else
+            if (!SelectedList.ReadData())
             {
                 // A failed read clears the name and path, so closing the form stores empty values.
                 SelectedDataSetEdit.Text = "";
                 SelectedDataSetEdit.ToolTip = "";
             }
 
+            // The empty list of a failed read is bound as well, so the box always shows
+            // SelectedList. The new list has no pending changes.
+            SelectedDataSetListEdit.DataSource = SelectedList.DataSets;
+            SelectedDataSetListEdit.DisplayMember = "Name";
+            SelectedSaveButton.Enabled = false;
             SelectedDataSetListEdit.Refresh();
 
         }
@@ -264,8 +296,8 @@ namespace ValteTo
 
         private void CurrentSaveButton_Click(object sender, EventArgs e)
         {
-            CurrentList.Save();
-            CurrentSaveButton.Enabled = false;
+            // A failed save keeps the changes pending.
+            CurrentSaveButton.Enabled = !CurrentList.Save();
         }
 
         private void CurrentRemoveSelectedButton_Click(object sender, EventArgs e)
@@ -306,8 +338,7 @@ namespace ValteTo
 
         private void SelectedSaveButton_Click(object sender, EventArgs e)
         {
-            SelectedList.Save();
-            SelectedSaveButton.Enabled = false;
+            SelectedSaveButton.Enabled = !SelectedList.Save();
         }
 
         private void SelectedRemoveSelectedButton_Click(object sender, EventArgs e)

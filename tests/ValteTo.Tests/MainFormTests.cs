@@ -111,6 +111,13 @@ namespace ValteTo.Tests
         {
             LoadIde();
             Assert.Equal(new[] { "One", "Two", "Three" }, Names(Current));
+
+            // A file loaded over a changed list leaves nothing pending.
+            Current.SetSelected(0, true);
+            Get<Button>("CurrentRemoveSelectedButton").PerformClick();
+            LoadIde();
+            Assert.Equal(new[] { "One", "Two", "Three" }, Names(Current));
+            Assert.False(Get<Button>("CurrentSaveButton").Enabled);
         }
 
         [Fact]
@@ -125,14 +132,18 @@ namespace ValteTo.Tests
             edit.ToolTip = "";
             Call("SelectedDataSetChanged");
             Assert.Equal("", edit.Text);
+            Assert.Empty(Selected.Items);
         }
 
         [Fact]
         public void NewDataSetShowsAnEmptyList()
         {
             OpenDataSet("sel.ds", "[DATASET_Four]", "d=4", "");
+            Selected.SetSelected(0, true);
+            Get<Button>("SelectedRemoveSelectedButton").PerformClick();
             OpenDataSet("new.ds");
             Assert.Empty(Selected.Items);
+            Assert.False(Get<Button>("SelectedSaveButton").Enabled);
             Assert.Equal("new.ds", Get<ButtonEdit>("SelectedDataSetEdit").Text);
         }
 
