@@ -323,7 +323,7 @@ namespace ValteTo
             // bound directly to that list, so display order matches list order.
             foreach (int i in CurrentDataSetListEdit.SelectedIndices)
             {
-                var item = (IDEDataSet)CurrentList.DataSets[i];
+                var item = CurrentList.DataSets[i];
 
                 // The Contains check stops an entry from being added twice when it is transferred
                 // again.
@@ -359,7 +359,7 @@ namespace ValteTo
 
             foreach (int i in SelectedDataSetListEdit.SelectedIndices)
             {
-                var item = (IDEDataSet)SelectedList.DataSets[i];
+                var item = SelectedList.DataSets[i];
 
                 if (!CurrentList.DataSets.Contains(item))
                     CurrentList.DataSets.Add(item);
