@@ -54,8 +54,7 @@ namespace ValteTo
         /// </summary>
         public bool ReadData()
         {
-            bool result = false;
-            result = ReadLines();
+            bool result = ReadLines();
             // Runs even when reading failed, so a failed read leaves empty sections and no other
             // lines.
             ExtractDataSets();
