@@ -283,7 +283,7 @@ namespace Ralvanix
 
 							if(SaveAllComponents)
 
-								LoadSettings(key, (Control)f);
+								LoadSettings(key, f);
 
 
 
@@ -410,7 +410,7 @@ namespace Ralvanix
 
 							if(SaveAllComponents)
 
-								SaveSettings(key, (Control)f);
+								SaveSettings(key, f);
 
 						}
 				}
